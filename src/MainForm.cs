@@ -1,9 +1,8 @@
 #region using statements
 
+using DataJuggler.Core.Util;
 using DataJuggler.Win.Controls;
-using DataJuggler.Win.Controls.Base;
 using DataJuggler.Win.Controls.Interfaces;
-using DataJuggler.Win.Controls.Results;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
