@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using WebPropertyCreator;
 using WebPropertyCreator.Enumerations;
 using WebPropertyCreator.Security;
 using Xunit;
