@@ -72,7 +72,7 @@ namespace DataJuggler.Win.Controls
             /// <summary>The text box beside the label</summary>
             protected override Control Editor { get { return textBox; } }
 
-            /// <summary>The space below the whole control's text box</summary>
+            /// <summary>The space below the whole control</summary>
             public int BottomMargin { get; set; }
 
             /// <summary>Whether the text can be edited</summary>
