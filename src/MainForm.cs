@@ -97,11 +97,15 @@ namespace WebPropertyCreator
             /// </summary>
             private void CopyButton_Click(object sender, EventArgs e)
             {
-                // Overwrites whatever is currently in the clipboard
-                Clipboard.SetText(PropertyCodeControl.Text);
+                // if there is code to copy (the clipboard takes no empty text)
+                if (!string.IsNullOrEmpty(PropertyCodeControl.Text))
+                {
+                    // Overwrites whatever is currently in the clipboard
+                    Clipboard.SetText(PropertyCodeControl.Text);
 
-                // Alert the user to a successful copy
-                System.Windows.Forms.MessageBox.Show("The text has been copied to your keyboard.", "Text Copied", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    // Alert the user to a successful copy
+                    System.Windows.Forms.MessageBox.Show("The text has been copied to your keyboard.", "Text Copied", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
             }
             #endregion
 
@@ -263,14 +267,14 @@ namespace WebPropertyCreator
                 // Append line
                 builder.Append("            ");
                 builder.Append(nameOfLocalVariable);
-                // The stored value is cast to the data type entered by the user. If the target
-                // property box has text, it is added after a dot, so the getter reads
-                // objectName.Target.
+                // The stored value is cast to the data type entered by the user. For an Object,
+                // if the target property box has text, it is added after a dot, so the getter
+                // reads objectName.Target, as the setter writes it.
                 builder.Append(" = (" + dataType + ") ");
                 builder.Append(objectName);
 
-                // If the target property is complete
-                if (!string.IsNullOrEmpty(targetPropertyName))
+                // If this is an object and the target property is complete
+                if (ObjectType == WebPropertyCreator.Enumerations.ObjectTypeEnum.Object && !string.IsNullOrEmpty(targetPropertyName))
                 {
                     // Add in the dot operator
                     builder.Append(".");

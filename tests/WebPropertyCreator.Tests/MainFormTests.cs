@@ -232,13 +232,17 @@ namespace WebPropertyCreator.Tests
 
             #region Copy_PutsCodeOnClipboard()
             /// <summary>
-            /// Copy puts the generated text on the clipboard and confirms it.
+            /// Copy puts the generated text on the clipboard and confirms it; with no text it does
+            /// nothing.
             /// </summary>
             [Fact]
             public void Copy_PutsCodeOnClipboard()
             {
                 using (MainForm form = Open())
                 {
+                    // with no code yet Copy does nothing
+                    ((Button) Find(form, "CopyButton")).PerformClick();
+
                     Find(form, "ObjectName").Text = "NameTextBox";
                     Find(form, "PropertyName").Text = "UserName";
                     string code = Update(form);
