@@ -478,11 +478,8 @@ namespace WebPropertyCreator
                     // line string name = ""; in the generated getter.
                     DefaultValueControl.Text = equalsQuotes;
 
-                    // Get a reference to the 'ObjectTypeEnum'
-                    ObjectTypeEnum objectType = ObjectTypeEnum.Object;
-
                     // Get the Type of the enumeration
-                    Type type = objectType.GetType();
+                    Type type = typeof(ObjectTypeEnum);
 
                     // This loads the ObjectType Combo Box
                     ObjectTypeComboBox.LoadItems(type);
